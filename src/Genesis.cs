@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.Windows.Markup;
 using Genesis.Core;
+
+[assembly: XmlnsDefinition(Genesis.Xaml.Genesis.Namespace, "Genesis.Xaml")]
 
 namespace Genesis.Xaml
 {
