@@ -17,7 +17,7 @@ namespace Genesis.Xaml
         /// <returns>The Genesis datafiles contained by the supplied XAML file.</returns>
         public static IEnumerable<IMapProcessor> FromXaml(Stream xaml)
         {
-            return (XamlReader.Load(xaml) as Genesis);
+            return XamlReader.Load(xaml) as Genesis;
         }
     }
 }
